@@ -1,0 +1,4 @@
+namespace SolmeTix {
+    public class Resource : global::_Microsoft.Android.Resource.Designer.Resource {
+    }
+}
