@@ -1,0 +1,35 @@
+using Microsoft.Maui.Devices.Sensors;
+using SolmeTix;
+using SolmeTix.MAUI.Services;
+using Xunit;
+public class LocationTests {
+    private static ILocationService Compose() {
+        Gps.Fix(new Location(52.52, 13.405, 34));
+        var batch = new Batch();
+        new MauiLocationModule().RegisterServices(batch);
+        return batch.Get<ILocationService>();
+    }
+    [Fact]
+    public void RefusesTracking() {
+        var service = Compose();
+        Assert.Equal(LocationServiceState.Off, service.State);
+        Assert.Throws<NotSupportedException>(() => service.LocationChanged += () => { });
+        Assert.Throws<NotSupportedException>(() => service.StateChanged += () => { });
+        Assert.Throws<NotSupportedException>(() => service.CreateListener());
+    }
+    [Fact]
+    public async Task ComposesMediumAccuracyReads() {
+        await Assert.IsType<EssentialsLocationService>(Compose()).TryGetLocation(0);
+        Assert.Equal(GeolocationAccuracy.Medium, Gps.Request.DesiredAccuracy);
+    }
+    [Fact]
+    public async Task ReadKeepsPositionAndLocalTime() {
+        var service = Compose();
+        var before = DateTime.Now;
+        var location = await service.TryGetLocation(0);
+        Assert.Equal((52.52, 13.405, null), (location.Latitude, location.Longitude, location.Altitude));
+        Assert.Same(location, service.Location);
+        Assert.InRange(service.LastLocationUpdateTime, before, DateTime.Now);
+        Assert.Equal(DateTimeKind.Local, service.LastLocationUpdateTime.Kind);
+    }
+}
