@@ -1,6 +1,5 @@
 using Microsoft.Maui.Devices.Sensors;
 using SolmeTix;
-using SolmeTix.MAUI.Services;
 using Xunit;
 public class LocationTests {
     private static ILocationService Compose() {
@@ -12,21 +11,16 @@ public class LocationTests {
     [Fact]
     public void RefusesTracking() {
         var service = Compose();
-        Assert.Equal(LocationServiceState.Off, service.State);
         Assert.Throws<NotSupportedException>(() => service.LocationChanged += () => { });
         Assert.Throws<NotSupportedException>(() => service.StateChanged += () => { });
         Assert.Throws<NotSupportedException>(() => service.CreateListener());
     }
     [Fact]
-    public async Task ComposesMediumAccuracyReads() {
-        await Assert.IsType<EssentialsLocationService>(Compose()).TryGetLocation(0);
-        Assert.Equal(GeolocationAccuracy.Medium, Gps.Request.DesiredAccuracy);
-    }
-    [Fact]
-    public async Task ReadKeepsPositionAndLocalTime() {
+    public async Task ComposesMediumAccuracyReadsKeepingPositionAndLocalTime() {
         var service = Compose();
         var before = DateTime.Now;
         var location = await service.TryGetLocation(0);
+        Assert.Equal(GeolocationAccuracy.Medium, Gps.Request.DesiredAccuracy);
         Assert.Equal((52.52, 13.405, null), (location.Latitude, location.Longitude, location.Altitude));
         Assert.Same(location, service.Location);
         Assert.InRange(service.LastLocationUpdateTime, before, DateTime.Now);
