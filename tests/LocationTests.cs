@@ -19,8 +19,8 @@ public class LocationTests {
     public async Task ComposesMediumAccuracyReadsKeepingPositionAndLocalTime() {
         var service = Compose();
         var before = DateTime.Now;
-        var location = await service.TryGetLocation(0);
-        Assert.Equal(GeolocationAccuracy.Medium, Gps.Request.DesiredAccuracy);
+        var location = await service.TryGetLocation(5);
+        Assert.Equal((GeolocationAccuracy.Medium, 5.0), (Gps.Request.DesiredAccuracy, Gps.Request.Timeout.TotalMilliseconds));
         Assert.Equal((52.52, 13.405, null), (location.Latitude, location.Longitude, location.Altitude));
         Assert.Same(location, service.Location);
         Assert.InRange(service.LastLocationUpdateTime, before, DateTime.Now);
