@@ -25,5 +25,7 @@ public class LocationTests {
         Assert.Same(location, service.Location);
         Assert.InRange(service.LastLocationUpdateTime, before, DateTime.Now);
         Assert.Equal(DateTimeKind.Local, service.LastLocationUpdateTime.Kind);
+        Gps.Fix(null);
+        Assert.Null(await service.TryGetLocation(5));
     }
 }

@@ -39,6 +39,7 @@ public class EssentialsLocationService : ILocationService {
 
     public async Task<Location> TryGetLocation(int timeout) {
         var geoloc = await Geolocation.GetLocationAsync(new GeolocationRequest(_accuracy, TimeSpan.FromMilliseconds(timeout)));
+        if (geoloc == null) return null;
         // This is local time taken after the read completes, not the reading's own timestamp.
         LastLocationUpdateTime = DateTime.Now;
         // Only latitude and longitude are kept, and Location is updated together with the time.
