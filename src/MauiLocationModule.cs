@@ -6,7 +6,7 @@ namespace SolmeTix {
         public override void RegisterServices(ICompositionBatch batch) {
             // Replace puts this provider in the ILocationService slot, and every instance it
             // builds reads at medium accuracy.
-            CompositionBatchExtentionMethods.Replace<ILocationService>(batch, () => new MAUI.Services.EssentialsLocationService(GeolocationAccuracy.Medium));
+            batch.Replace<ILocationService>(() => new MAUI.Services.EssentialsLocationService(GeolocationAccuracy.Medium));
 
         }
     }
